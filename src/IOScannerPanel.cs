@@ -601,11 +601,11 @@ namespace EthernetBoardPanel
         protected override void ThreadSafeNotificationLinkedDataHasChanged(object objectId, object newValue)
         {
             base.ThreadSafeNotificationLinkedDataHasChanged(objectId, newValue);
-            // Only changes to the scanner checkbox update the section enable state; other linked
-            // controls are handled by the base class alone.
-            if (objectId == this.cb_IO)
+            // Changes of the protocol and of the scanner checkbox update the section enable state;
+            // other linked controls are handled by the base class alone.
+            if (objectId == this.cb_IO || objectId == this.cmb_Ethm)
             {
-                this.UpdateEnableIoScanState();
+                this.CheckETHMValueAndUpdateUI();
             }
         }
 
