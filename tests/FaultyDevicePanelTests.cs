@@ -90,8 +90,8 @@ namespace Tests
         public void BeforeLinkingTheBoxShowsTheProjectsDeviceName()
         {
             using (var window = new PanelWindow("FDR", (DeviceName, "PROJECT_NAME")))
+            using (var panel = new FaultyDevicePanel())
             {
-                var panel = new FaultyDevicePanel();
                 panel.SetKernel(window.Kernel);
                 Assert.Equal("PROJECT_NAME", panel.Controls.Find("PANTextBox", true)[0].Text);
                 Assert.Equal("DRIVE_01", window.Control<TextBox>("PANTextBox").Text);
