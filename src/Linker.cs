@@ -9,8 +9,7 @@ namespace EthernetGenericPanel
     /// </summary>
     public class Linker
     {
-        private readonly Dictionary<object, IAttribute> attributes = new Dictionary<object, IAttribute>();
-        private readonly Dictionary<object, EventHandler> handlers = new Dictionary<object, EventHandler>();
+        private readonly Dictionary<object, (IAttribute Attribute, EventHandler Handler)> links = new Dictionary<object, (IAttribute Attribute, EventHandler Handler)>();
 
         /// <summary>
         /// Gets the attribute linked under the identifier, or null.
@@ -19,9 +18,8 @@ namespace EthernetGenericPanel
         /// <returns>the linked attribute</returns>
         public IAttribute GetLinkedAttribute(object id)
         {
-            IAttribute attribute;
-            this.attributes.TryGetValue(id, out attribute);
-            return attribute;
+            (IAttribute Attribute, EventHandler Handler) link;
+            return this.links.TryGetValue(id, out link) ? link.Attribute : null;
         }
 
         /// <summary>
@@ -29,8 +27,7 @@ namespace EthernetGenericPanel
         /// </summary>
         public void Link(object id, IAttribute attribute, EventHandler handler)
         {
-            this.attributes[id] = attribute;
-            this.handlers[id] = handler;
+            this.links[id] = (attribute, handler);
             attribute.ValueChanged += handler;
         }
 
@@ -39,12 +36,11 @@ namespace EthernetGenericPanel
         /// </summary>
         public void Unlink(object id)
         {
-            IAttribute attribute = this.GetLinkedAttribute(id);
-            if (attribute != null)
+            (IAttribute Attribute, EventHandler Handler) link;
+            if (this.links.TryGetValue(id, out link))
             {
-                attribute.ValueChanged -= this.handlers[id];
-                this.attributes.Remove(id);
-                this.handlers.Remove(id);
+                link.Attribute.ValueChanged -= link.Handler;
+                this.links.Remove(id);
             }
         }
     }
