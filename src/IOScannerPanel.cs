@@ -685,7 +685,16 @@ namespace EthernetBoardPanel
                     if (this.cb_IO != null)
                     {
                         this.cb_IO.Visible = true;
-                        this.UpdateEnableIoScanState();
+                        if (this.cb_IO.Checked)
+                        {
+                            this.grpInputScannerSection.Enabled = false;
+                            this.grpOutputScannerSection.Enabled = false;
+                        }
+                        else
+                        {
+                            this.grpInputScannerSection.Enabled = true;
+                            this.grpOutputScannerSection.Enabled = true;
+                        }
                     }
                 }
             }
