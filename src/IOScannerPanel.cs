@@ -224,7 +224,8 @@ namespace EthernetBoardPanel
             base.BuildLayout();
             // The function manager must be resolved before any selection dialog can open.
             this.functionManager = this.kernel.ElementsProvider.GetElement<FunctionsManagerBrick>(this.kernel.DomainId + "#FunctionModule#FunctionModule.DD.UserFunctions");
-            // The handler is subscribed on every BuildLayout call.
+            // The handler is subscribed once, however often BuildLayout runs.
+            this.ChannelToBeUpdatedInDerivedClassControlEvent -= this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent1;
             this.ChannelToBeUpdatedInDerivedClassControlEvent += this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent1;
             this.CheckForControlParametersAndUpdateUi();
             // The collections are built once. Later BuildLayout calls reuse them instead of adding
@@ -273,9 +274,6 @@ namespace EthernetBoardPanel
                     paramInfoValue = this.SearchByMbAddress(attributeValue);
                 }
 
-                // Visibility is refreshed before the boxes change, so delete buttons reflect the
-                // previous text until the next refresh.
-                this.SetControlVisibility(this.OutputScannerAddDeleteControls);
                 if (paramInfoValue != null)
                 {
                     // Control names are built as "tb" + channel + "Code"/"Param"/"Address". They
@@ -315,6 +313,9 @@ namespace EthernetBoardPanel
                         this.addedParametersOutControl.Remove(attributeId);
                     }
                 }
+
+                // Visibility is refreshed after the boxes change, so delete buttons reflect the new text.
+                this.SetControlVisibility(this.OutputScannerAddDeleteControls);
             }
             else
             {
@@ -324,7 +325,6 @@ namespace EthernetBoardPanel
                     paramInfoValue = this.SearchByMbAddress(attributeValue);
                 }
 
-                this.SetControlVisibility(this.InputScannerAddDeleteControls);
                 if (paramInfoValue != null)
                 {
                     this.grpInputScannerSection.Controls["tb" + attributeId + "Code"].Text = paramInfoValue.mnemo;
@@ -352,6 +352,8 @@ namespace EthernetBoardPanel
                         this.addedParametersInControl.Remove(attributeId);
                     }
                 }
+
+                this.SetControlVisibility(this.InputScannerAddDeleteControls);
             }
         }
 
