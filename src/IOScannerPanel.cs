@@ -144,11 +144,11 @@ namespace EthernetBoardPanel
         public override void LinkInterface(bool linkState)
         {
             base.LinkInterface(linkState);
-            this.LinkComboBox(linkState, this.cmb_Ethm, "ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#ETHM|ATB#Value");
-            this.LinkCheckBox(linkState, this.cb_IO, "ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#IOSA|ATB#Value");
-            this.LinkCheckBoxEnableState(this.cb_IO, "ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#IOSA|ATB#Value|PPT#ReadOnly");
-            var inputControlParamList = this.GetParameterListForPanel("ATV32#DEV#Drive$DEV#ATV32OB#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#IOScanning|PRM#IOSCAN_INPARAM|ATB#Value");
-            var outputControlParamList = this.GetParameterListForPanel("ATV32#DEV#Drive$DEV#ATV32OB#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#IOScanning|PRM#IOSCAN_OUTPARAM|ATB#Value");
+            this.LinkComboBox(linkState, this.cmb_Ethm, Constants.ETHM_ATTRIBUTE_PATH);
+            this.LinkCheckBox(linkState, this.cb_IO, Constants.IOSA_ATTRIBUTE_VALUE);
+            this.LinkCheckBoxEnableState(this.cb_IO, Constants.IOSA_ATTRIBUTE_READONLY);
+            var inputControlParamList = this.GetParameterListForPanel(Constants.IOSCAN_INPARAM_PATH);
+            var outputControlParamList = this.GetParameterListForPanel(Constants.IOSCAN_OUTPARAM_PATH);
 
             // The maps are rebuilt on every LinkInterface call, both when linking and when
             // unlinking. They must exist before the loop below, which passes them to each link.
@@ -158,13 +158,13 @@ namespace EthernetBoardPanel
             {
                 // The code, address and description boxes of one channel all link to the same OMA
                 // attribute. They differ only in which field of the mapped ParamInfo they show.
-                this.LinkControlGeneric(linkState, this.tbCode[i], $"ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#OMA{i + 1}|ATB#Value", this.ParameterInputAddressLabels);
-                this.LinkControlGeneric(linkState, this.tbAddress[i], $"ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#OMA{i + 1}|ATB#Value", this.ParameterInputAddressLabels);
-                this.LinkControlGeneric(linkState, this.tbDescription[i], $"ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#OMA{i + 1}|ATB#Value", this.ParameterInputAddressLabels);
+                this.LinkControlGeneric(linkState, this.tbCode[i], string.Format(Constants.OMA_ATTRIBUTE_VALUE, i + 1), this.ParameterInputAddressLabels);
+                this.LinkControlGeneric(linkState, this.tbAddress[i], string.Format(Constants.OMA_ATTRIBUTE_VALUE, i + 1), this.ParameterInputAddressLabels);
+                this.LinkControlGeneric(linkState, this.tbDescription[i], string.Format(Constants.OMA_ATTRIBUTE_VALUE, i + 1), this.ParameterInputAddressLabels);
 
-                this.LinkControlGeneric(linkState, this.tbOutCode[i], $"ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#OCA{i + 1}|ATB#Value", this.ParameterOutputAddressLabels);
-                this.LinkControlGeneric(linkState, this.tbOutAddress[i], $"ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#OCA{i + 1}|ATB#Value", this.ParameterOutputAddressLabels);
-                this.LinkControlGeneric(linkState, this.tbOutDescription[i], $"ATV32#DEV#Drive#DeviceModule.CD.ParameterModel|MDL#DeviceParameters|CFG#RAM|PRM#OCA{i + 1}|ATB#Value", this.ParameterOutputAddressLabels);
+                this.LinkControlGeneric(linkState, this.tbOutCode[i], string.Format(Constants.OCA_ATTRIBUTE_VALUE, i + 1), this.ParameterOutputAddressLabels);
+                this.LinkControlGeneric(linkState, this.tbOutAddress[i], string.Format(Constants.OCA_ATTRIBUTE_VALUE, i + 1), this.ParameterOutputAddressLabels);
+                this.LinkControlGeneric(linkState, this.tbOutDescription[i], string.Format(Constants.OCA_ATTRIBUTE_VALUE, i + 1), this.ParameterOutputAddressLabels);
             }
         }
 
