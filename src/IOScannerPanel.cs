@@ -225,8 +225,8 @@ namespace EthernetBoardPanel
             // The function manager must be resolved before any selection dialog can open.
             this.functionManager = this.kernel.ElementsProvider.GetElement<FunctionsManagerBrick>(this.kernel.DomainId + "#FunctionModule#FunctionModule.DD.UserFunctions");
             // The handler is subscribed once, however often BuildLayout runs.
-            this.ChannelToBeUpdatedInDerivedClassControlEvent -= this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent1;
-            this.ChannelToBeUpdatedInDerivedClassControlEvent += this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent1;
+            this.ChannelToBeUpdatedInDerivedClassControlEvent -= this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent;
+            this.ChannelToBeUpdatedInDerivedClassControlEvent += this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent;
             this.CheckForControlParametersAndUpdateUi();
             // The collections are built once. Later BuildLayout calls reuse them instead of adding
             // the controls twice.
@@ -251,13 +251,13 @@ namespace EthernetBoardPanel
         /// </summary>
         /// <param name="attributeId">The attribute identifier.</param>
         /// <param name="attributeValue">The attribute value.</param>
-        private void IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent1(string attributeId, string attributeValue)
+        private void IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent(string attributeId, string attributeValue)
         {
             // Notifications can arrive on a non-UI thread. The handler re-posts itself to the UI
             // thread before it touches any control.
             if (this.InvokeRequired)
             {
-                this.BeginInvoke(new MethodInvoker(() => { this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent1(attributeId, attributeValue); }));
+                this.BeginInvoke(new MethodInvoker(() => { this.IOScannerPanel_ChannelToBeUpdatedInDerivedClassControlEvent(attributeId, attributeValue); }));
                 return;
             }
 
@@ -551,14 +551,14 @@ namespace EthernetBoardPanel
             {
                 // Without the environment parameter manager, the protocol combo keeps its current
                 // enabled state.
-                if (!(this.kernel.ElementsProvider.GetElement(this.kernel.DomainId + this.environmentPM) is ParametersManagerBrick geParameterManager))
+                if (!(this.kernel.ElementsProvider.GetElement(this.kernel.DomainId + this.environmentPM) is ParametersManagerBrick environmentParameterManager))
                 {
                     return;
                 }
 
-                this._controlParametersAttribute = geParameterManager.GetElement(controlParamPath) as IAttribute;
+                this._controlParametersAttribute = environmentParameterManager.GetElement(controlParamPath) as IAttribute;
                 // The protocol attribute is fetched but its result is not used.
-                geParameterManager.GetElement(commProtocolPath);
+                environmentParameterManager.GetElement(commProtocolPath);
                 if (this._controlParametersAttribute != null)
                 {
                     this.UpdateBasedOnControlParameters(this._controlParametersAttribute);
@@ -572,16 +572,16 @@ namespace EthernetBoardPanel
         /// <param name="controlParamAttribute">The control parameter attribute.</param>
         private void UpdateBasedOnControlParameters(IAttribute controlParamAttribute)
         {
-            var retValue = new Dictionary<string, string>();
+            var controlParameters = new Dictionary<string, string>();
             if (controlParamAttribute != null && !string.IsNullOrEmpty(controlParamAttribute.AsString()))
             {
                 // Parses the control-parameters string into key/value pairs.
-                this.ReadLockedForChanges(this._controlParametersAttribute.AsString(), out retValue);
-                if (retValue.ContainsKey("EtherNetMode"))
+                this.ReadLockedForChanges(this._controlParametersAttribute.AsString(), out controlParameters);
+                if (controlParameters.ContainsKey("EtherNetMode"))
                 {
                     // When EtherNetMode is true, the protocol combo is disabled; when false, it is
                     // enabled.
-                    this.UpdateEthernetMode(Convert.ToBoolean(!Convert.ToBoolean(retValue["EtherNetMode"])));
+                    this.UpdateEthernetMode(!Convert.ToBoolean(controlParameters["EtherNetMode"]));
                 }
             }
         }
@@ -645,11 +645,11 @@ namespace EthernetBoardPanel
                 object[] arguments = results[0] as object[];
                 if (arguments?.Length > 0)
                 {
-                    string output1;
+                    string selectedParameter;
                     // An empty string from the dialog is reported as null, the same as a cancel.
-                    if ((output1 = arguments[0].ToString()) != string.Empty)
+                    if ((selectedParameter = arguments[0].ToString()) != string.Empty)
                     {
-                        return output1;
+                        return selectedParameter;
                     }
                 }
             }
