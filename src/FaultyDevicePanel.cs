@@ -254,7 +254,6 @@ namespace EthernetBoardPanel
         {
 
             string controlParametersAttributePath = "MDL#Environment|CFG#States|CFG#ApplicativeStates|ATB#ControlParameters";
-            string environmentPM = "#SystemDeviceModule#SystemDeviceModule.CD.ExtraData.ParameterModel";
 
             if (kernel != null && kernel.DomainId != null)
             {
@@ -448,9 +447,9 @@ namespace EthernetBoardPanel
                     panParamByteBuffer[i] = byteBuffer[byteIndex];
                     byteIndex++;
                 }
-                ushort panParamId = BitConverter.ToUInt16(panParamByteBuffer, 0);
+                ushort panParamVal = BitConverter.ToUInt16(panParamByteBuffer, 0);
                 Identifier identifier = new Identifier(PANTextBox, id);
-                this.ChangeModelData<ushort>(identifier, panParamId);
+                this.ChangeModelData<ushort>(identifier, panParamVal);
                 // Pending window messages, including link notifications, are processed between
                 // register writes. Those notifications are ignored while deviceNameValidating is
                 // set.
